@@ -40,6 +40,7 @@ public class Tapexit : MonoBehaviour {
         if (Input.GetKeyUp(KeyCode.Escape))
         {
             exitCount++;
+            if (!IsInvoking("disableDoubleClick")) { Invoke("disableDoubleClick", 2); }
             // GameObject.Find only returns active objects, so the Canvas must be active here or
             // the next line throws. transform.Find also reaches an inactive child, which is how
             // the hidden "back" prompt is found.

@@ -412,9 +412,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
                 mShowGUIButton1 = false;
                 //Setting Object Position of the Pointcloud
                 Object.transform.position = Camera.main.ScreenToWorldPoint(new Vector3((Screen.width / 2), (Screen.height / 2), Camera.main.nearClipPlane + 20f));
-                // Camera.current is non-null only during rendering, and tracking callbacks run
-                // outside that. This line relies on it being set at the moment the event fires.
-                Object.transform.LookAt(Camera.current.transform.position, Camera.current.transform.up);
+                Object.transform.LookAt(Camera.main.transform.position, Camera.main.transform.up);
 
                 // The model needs at least two children. Child 0 is hidden and child 1 is shown
                 // while the card is not tracked.
@@ -648,9 +646,8 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
                 {
                     Invoke("Screenshot", 0.5f);
                 }
-                // This clears mShowGUIButton, not mShowGUIButton1, so set two stays on screen and
-                // is captured in the shot.
-                mShowGUIButton = false;
+                // Hides set two at once; EnableGUI brings the buttons back as set one.
+                mShowGUIButton1 = false;
 
             }
 

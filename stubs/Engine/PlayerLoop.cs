@@ -1,0 +1,253 @@
+// Stand-in for Unity's player loop, for the host only. It holds the scene and a clock that frames
+// move on. Each frame: touches reach OnMouseDown, every active MonoBehaviour gets Start once and
+// then Update, due Invokes run, coroutines step, OnGUI draws, then the clock moves on.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+
+namespace UnityEngine
+{
+    public static class PlayerLoop
+    {
+        public const float FrameTime = 0.02f;
+
+        internal static readonly List<GameObject> objects = new List<GameObject>();
+        internal static readonly List<Invocation> invokes = new List<Invocation>();
+        internal static readonly List<Routine> routines = new List<Routine>();
+        static readonly List<GameObject> touches = new List<GameObject>();
+        static readonly Dictionary<string, MethodInfo> messages = new Dictionary<string, MethodInfo>();
+        static int frame;
+
+        public static float time { get; private set; }
+
+        // Set by Application.Quit; no frame runs after it.
+        public static bool quit { get; internal set; }
+
+        // Told of every shown/hidden change, as it happens.
+        public static event Action<GameObject> ActiveChanged;
+
+        // Empties the scene and starts the clock again; persistentDataPath is this run's data folder.
+        public static void NewScene(string persistentDataPath)
+        {
+            objects.Clear();
+            invokes.Clear();
+            routines.Clear();
+            touches.Clear();
+            ActiveChanged = null;
+            time = 0;
+            quit = false;
+            Directory.CreateDirectory(persistentDataPath);
+            Application.persistentDataPath = persistentDataPath;
+            PlayerPrefs.Forget();
+        }
+
+        public static void PressKey(KeyCode key)
+        {
+            Input.Press(key);
+        }
+
+        public static void Tap(string picture)
+        {
+            GUI.tap = picture;
+        }
+
+        public static void Touch(GameObject target)
+        {
+            touches.Add(target);
+        }
+
+        // Runs frames until the clock has moved on by `seconds`.
+        public static void Run(float seconds)
+        {
+            float end = time + seconds - FrameTime / 2;
+            while (!quit && time < end)
+            {
+                Frame();
+            }
+        }
+
+        public static void Frame()
+        {
+            if (quit)
+            {
+                return;
+            }
+            frame++;
+            Input.NextFrame();
+            foreach (GameObject target in touches)
+            {
+                if (target.activeInHierarchy)
+                {
+                    SendToAll(target, "OnMouseDown");
+                }
+            }
+            touches.Clear();
+            List<MonoBehaviour> live = Active();
+            foreach (MonoBehaviour behaviour in live)
+            {
+                if (!behaviour.started && behaviour.gameObject.activeInHierarchy)
+                {
+                    behaviour.started = true;
+                    Send(behaviour, "Start");
+                }
+            }
+            foreach (MonoBehaviour behaviour in live)
+            {
+                if (behaviour.gameObject.activeInHierarchy)
+                {
+                    Send(behaviour, "Update");
+                }
+            }
+            RunDueInvokes();
+            foreach (Routine routine in routines.ToArray())
+            {
+                if (routine.frame < frame && routine.owner.gameObject.activeInHierarchy && routines.Contains(routine) && !Step(routine.routine))
+                {
+                    routines.Remove(routine);
+                }
+            }
+            foreach (MonoBehaviour behaviour in Active())
+            {
+                Send(behaviour, "OnGUI");
+            }
+            GUI.tap = null;
+            time += FrameTime;
+        }
+
+        static void RunDueInvokes()
+        {
+            while (true)
+            {
+                Invocation due = null;
+                foreach (Invocation invocation in invokes)
+                {
+                    if (invocation.due <= time + 0.0001f && (due == null || invocation.due < due.due))
+                    {
+                        due = invocation;
+                    }
+                }
+                if (due == null)
+                {
+                    return;
+                }
+                invokes.Remove(due);
+                Send(due.target, due.methodName);
+            }
+        }
+
+        static List<MonoBehaviour> Active()
+        {
+            List<MonoBehaviour> found = new List<MonoBehaviour>();
+            foreach (GameObject g in objects.ToArray())
+            {
+                if (g.activeInHierarchy)
+                {
+                    foreach (Component component in g.components.ToArray())
+                    {
+                        if (component is MonoBehaviour behaviour)
+                        {
+                            found.Add(behaviour);
+                        }
+                    }
+                }
+            }
+            return found;
+        }
+
+        static void SendToAll(GameObject target, string message)
+        {
+            foreach (Component component in target.components.ToArray())
+            {
+                if (component is MonoBehaviour behaviour)
+                {
+                    Send(behaviour, message);
+                }
+            }
+        }
+
+        // The script's own method of that name taking no parameters, private ones included.
+        internal static MethodInfo FindMessage(Type type, string name)
+        {
+            string key = type.FullName + "." + name;
+            MethodInfo method;
+            if (!messages.TryGetValue(key, out method))
+            {
+                method = type.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+                messages[key] = method;
+            }
+            return method;
+        }
+
+        static void Send(MonoBehaviour behaviour, string name)
+        {
+            MethodInfo method = FindMessage(behaviour.GetType(), name);
+            if (method == null)
+            {
+                return;
+            }
+            object result = Call(() => method.Invoke(behaviour, null));
+            // A Start or message written as a coroutine runs as one.
+            if (result is IEnumerator routine)
+            {
+                behaviour.StartCoroutine(routine);
+            }
+        }
+
+        static bool Step(IEnumerator routine)
+        {
+            return (bool)Call(() => routine.MoveNext());
+        }
+
+        // A script's exception surfaces as itself, not wrapped by reflection.
+        static object Call(Func<object> call)
+        {
+            try
+            {
+                return call();
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+
+        internal static void OnActiveChanged(GameObject target)
+        {
+            if (ActiveChanged != null)
+            {
+                ActiveChanged(target);
+            }
+        }
+
+        internal sealed class Invocation
+        {
+            public readonly MonoBehaviour target;
+            public readonly string methodName;
+            public readonly float due;
+
+            public Invocation(MonoBehaviour target, string methodName, float due)
+            {
+                this.target = target;
+                this.methodName = methodName;
+                this.due = due;
+            }
+        }
+
+        internal sealed class Routine
+        {
+            public readonly MonoBehaviour owner;
+            public readonly IEnumerator routine;
+            public readonly int frame = PlayerLoop.frame;
+
+            public Routine(MonoBehaviour owner, IEnumerator routine)
+            {
+                this.owner = owner;
+                this.routine = routine;
+            }
+        }
+    }
+}
