@@ -38,6 +38,11 @@ public abstract class Scene : IDisposable
         return Host.Find(sound).GetComponent<AudioSource>().isPlaying;
     }
 
+    protected static void Near(Vector3 expected, Vector3 actual)
+    {
+        Assert.Equal(expected.ToString(), actual.ToString());
+    }
+
     public virtual void Dispose()
     {
         Console.SetOut(console);

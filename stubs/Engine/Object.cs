@@ -148,7 +148,7 @@ namespace UnityEngine
                 Debug.Log("Trying to Invoke method: " + GetType().Name + "." + methodName + " couldn't be called.");
                 return;
             }
-            PlayerLoop.invokes.Add(new PlayerLoop.Invocation(this, methodName, PlayerLoop.time + time));
+            PlayerLoop.invokes.Add(new PlayerLoop.Invocation(this, methodName, PlayerLoop.now + time));
         }
 
         public bool IsInvoking(string methodName)

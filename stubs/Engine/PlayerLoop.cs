@@ -21,7 +21,11 @@ namespace UnityEngine
         static readonly Dictionary<string, MethodInfo> messages = new Dictionary<string, MethodInfo>();
         static int frame;
 
-        public static float time { get; private set; }
+        // Frames times FrameTime, kept exact so that Invokes fall due on time.
+        internal static double now
+        {
+            get { return frame * (double)FrameTime; }
+        }
 
         // Set by Application.Quit; no frame runs after it.
         public static bool quit { get; internal set; }
@@ -37,7 +41,7 @@ namespace UnityEngine
             routines.Clear();
             touches.Clear();
             ActiveChanged = null;
-            time = 0;
+            frame = 0;
             quit = false;
             Directory.CreateDirectory(persistentDataPath);
             Application.persistentDataPath = persistentDataPath;
@@ -62,8 +66,8 @@ namespace UnityEngine
         // Runs frames until the clock has moved on by `seconds`.
         public static void Run(float seconds)
         {
-            float end = time + seconds - FrameTime / 2;
-            while (!quit && time < end)
+            double end = now + seconds - FrameTime / 2;
+            while (!quit && now < end)
             {
                 Frame();
             }
@@ -75,7 +79,6 @@ namespace UnityEngine
             {
                 return;
             }
-            frame++;
             Input.NextFrame();
             foreach (GameObject target in touches)
             {
@@ -114,7 +117,7 @@ namespace UnityEngine
                 Send(behaviour, "OnGUI");
             }
             GUI.tap = null;
-            time += FrameTime;
+            frame++;
         }
 
         static void RunDueInvokes()
@@ -124,7 +127,7 @@ namespace UnityEngine
                 Invocation due = null;
                 foreach (Invocation invocation in invokes)
                 {
-                    if (invocation.due <= time + 0.0001f && (due == null || invocation.due < due.due))
+                    if (invocation.due <= now + 0.0001 && (due == null || invocation.due < due.due))
                     {
                         due = invocation;
                     }
@@ -227,9 +230,9 @@ namespace UnityEngine
         {
             public readonly MonoBehaviour target;
             public readonly string methodName;
-            public readonly float due;
+            public readonly double due;
 
-            public Invocation(MonoBehaviour target, string methodName, float due)
+            public Invocation(MonoBehaviour target, string methodName, double due)
             {
                 this.target = target;
                 this.methodName = methodName;
