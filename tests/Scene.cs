@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -9,6 +11,9 @@ using Xunit;
 // A fresh scene from the example's host, with its own data folder and the printed output kept.
 public abstract class Scene : IDisposable
 {
+    // Where the scripts move their snapshots; the files a test makes there are removed after it.
+    protected const string Dcim = "/mnt/sdcard/DCIM/ABCLearn/";
+    readonly HashSet<string> shotsBefore = new HashSet<string>(Directory.Exists(Dcim) ? Directory.GetFiles(Dcim) : new string[0]);
     protected readonly string Data = Directory.CreateTempSubdirectory("scene").FullName;
     protected readonly StringWriter Output = new StringWriter();
     readonly TextWriter console = Console.Out;
@@ -43,8 +48,14 @@ public abstract class Scene : IDisposable
         Assert.Equal(expected.ToString(), actual.ToString());
     }
 
-    public virtual void Dispose()
+    protected List<string> NewShots()
     {
+        return Directory.GetFiles(Dcim).Where(f => !shotsBefore.Contains(f)).ToList();
+    }
+
+    public void Dispose()
+    {
+        NewShots().ForEach(File.Delete);
         Console.SetOut(console);
         Directory.Delete(Data, true);
     }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -6,8 +5,6 @@ using Xunit;
 
 public class StateCardTests : Scene
 {
-    const string Dcim = "/mnt/sdcard/DCIM/ABCLearn/";
-    readonly HashSet<string> shotsBefore = new HashSet<string>(Directory.Exists(Dcim) ? Directory.GetFiles(Dcim) : new string[0]);
 
     Statesscript1 Card(string name)
     {
@@ -142,16 +139,5 @@ public class StateCardTests : Scene
         Assert.Equal(2, Host.Language.value);
         Do("found Kerala");
         Assert.True(Playing("Kerala Spell"));
-    }
-
-    List<string> NewShots()
-    {
-        return Directory.GetFiles(Dcim).Where(f => !shotsBefore.Contains(f)).ToList();
-    }
-
-    public override void Dispose()
-    {
-        NewShots().ForEach(File.Delete);
-        base.Dispose();
     }
 }
