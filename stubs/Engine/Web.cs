@@ -16,7 +16,8 @@ namespace UnityEngine
         {
             try
             {
-                bytes = File.ReadAllBytes(new Uri(url).LocalPath);
+                // What follows "file://" is the path, as the caller wrote it.
+                bytes = File.ReadAllBytes(url.Substring("file://".Length));
             }
             catch (Exception e)
             {
