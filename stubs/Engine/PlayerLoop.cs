@@ -12,7 +12,7 @@ namespace UnityEngine
 {
     public static class PlayerLoop
     {
-        public const float FrameTime = 0.02f;
+        const float FrameTime = 0.02f;
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<Invocation> invokes = new List<Invocation>();

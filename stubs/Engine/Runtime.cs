@@ -119,8 +119,9 @@ namespace UnityEngine
     // A plain perspective camera looking along its forward axis.
     public class Camera : Behaviour
     {
+        const float FieldOfView = 60f;
+
         public float nearClipPlane = 0.3f;
-        public float fieldOfView = 60f;
 
         public static Camera main
         {
@@ -133,7 +134,7 @@ namespace UnityEngine
 
         public Vector3 ScreenToWorldPoint(Vector3 point)
         {
-            float halfHeight = MathF.Tan(fieldOfView * MathF.PI / 360f) * point.z;
+            float halfHeight = MathF.Tan(FieldOfView * MathF.PI / 360f) * point.z;
             float halfWidth = halfHeight * Screen.width / Screen.height;
             Vector3 local = new Vector3((point.x / Screen.width * 2 - 1) * halfWidth, (point.y / Screen.height * 2 - 1) * halfHeight, point.z);
             return transform.position + transform.rotation * local;

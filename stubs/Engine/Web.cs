@@ -2,7 +2,6 @@
 // for real as multipart/form-data with HttpClient. The request finishes in the constructor, so a
 // coroutine that yields it resumes with the answer on the next frame.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 using System.Net.Http.Headers;
