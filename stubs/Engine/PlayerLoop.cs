@@ -107,7 +107,7 @@ namespace UnityEngine
             RunDueInvokes();
             foreach (Routine routine in routines.ToArray())
             {
-                if (routine.frame < frame && routine.owner.gameObject.activeInHierarchy && routines.Contains(routine) && !Step(routine.routine))
+                if (routine.frame < frame && routine.owner.gameObject.activeInHierarchy && !Step(routine.routine))
                 {
                     routines.Remove(routine);
                 }
