@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 
@@ -84,7 +85,7 @@ namespace UnityEngine
             {
                 if (target.activeInHierarchy)
                 {
-                    SendToAll(target, "OnMouseDown");
+                    Scripts(target).ForEach(script => Send(script, "OnMouseDown"));
                 }
             }
             touches.Clear();
@@ -148,27 +149,15 @@ namespace UnityEngine
             {
                 if (g.activeInHierarchy)
                 {
-                    foreach (Component component in g.components.ToArray())
-                    {
-                        if (component is MonoBehaviour behaviour)
-                        {
-                            found.Add(behaviour);
-                        }
-                    }
+                    found.AddRange(Scripts(g));
                 }
             }
             return found;
         }
 
-        static void SendToAll(GameObject target, string message)
+        static List<MonoBehaviour> Scripts(GameObject g)
         {
-            foreach (Component component in target.components.ToArray())
-            {
-                if (component is MonoBehaviour behaviour)
-                {
-                    Send(behaviour, message);
-                }
-            }
+            return g.components.OfType<MonoBehaviour>().ToList();
         }
 
         // The script's own method of that name taking no parameters, private ones included.
@@ -191,12 +180,7 @@ namespace UnityEngine
             {
                 return;
             }
-            object result = Call(() => method.Invoke(behaviour, null));
-            // A Start or message written as a coroutine runs as one.
-            if (result is IEnumerator routine)
-            {
-                behaviour.StartCoroutine(routine);
-            }
+            Call(() => method.Invoke(behaviour, null));
         }
 
         static bool Step(IEnumerator routine)
