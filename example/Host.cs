@@ -234,11 +234,21 @@ public class Host
                 PlayerLoop.Frame();
                 break;
             case "language":
-                Language.value = int.Parse(argument);
+                int language;
+                if (!int.TryParse(argument, out language))
+                {
+                    goto default;
+                }
+                Language.value = language;
                 PlayerLoop.Frame();
                 break;
             case "wait":
-                PlayerLoop.Run(float.Parse(argument, CultureInfo.InvariantCulture));
+                float seconds;
+                if (!float.TryParse(argument, NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
+                {
+                    goto default;
+                }
+                PlayerLoop.Run(seconds);
                 break;
             case "save":
                 SaveData.Save();

@@ -117,6 +117,10 @@ public class StateCardTests : Scene
         Assert.Equal(1, Card("Kerala").Spell_Kerala_Count);
         string shot = Assert.Single(NewShots());
         Assert.StartsWith("ABCLearn_Kerala_", Path.GetFileName(shot));
+
+        // A second shot, more than a second later, from the set that EnableGUI brought back.
+        Do("wait 0.5", "tap Snap", "wait 1");
+        Assert.Equal(2, NewShots().Count(s => Path.GetFileName(s).StartsWith("ABCLearn_Kerala_")));
         Assert.Empty(Directory.GetFiles(Data, "*.png"));
     }
 

@@ -1,6 +1,7 @@
 // Stand-in for Unity's player loop, for the host only. It holds the scene and a clock that frames
 // move on. Each frame: touches reach OnMouseDown, every active MonoBehaviour gets Start once and
-// then Update, due Invokes run, coroutines step, OnGUI draws, then the clock moves on.
+// then Update, due Invokes run, coroutines step, OnGUI draws, then the clock moves on. As on a
+// device, a frame waits for its time: the clock never runs ahead of the real time since NewScene.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,6 +22,7 @@ namespace UnityEngine
         static readonly List<GameObject> touches = new List<GameObject>();
         static readonly Dictionary<string, MethodInfo> messages = new Dictionary<string, MethodInfo>();
         static int frame;
+        static readonly System.Diagnostics.Stopwatch realTime = new System.Diagnostics.Stopwatch();
 
         // Frames times FrameTime, kept exact so that Invokes fall due on time.
         internal static double now
@@ -43,6 +45,7 @@ namespace UnityEngine
             touches.Clear();
             ActiveChanged = null;
             frame = 0;
+            realTime.Restart();
             quit = false;
             Directory.CreateDirectory(persistentDataPath);
             Application.persistentDataPath = persistentDataPath;
@@ -79,6 +82,10 @@ namespace UnityEngine
             if (quit)
             {
                 return;
+            }
+            while (now > realTime.Elapsed.TotalSeconds)
+            {
+                System.Threading.Thread.Sleep(1);
             }
             Input.NextFrame();
             foreach (GameObject target in touches)
