@@ -387,10 +387,9 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
         else
         {
             mShowGUIButton = false;
-            // Cancels every pending Invoke on this component, not just "stateh". A Screenshot or
-            // EnableGUI queued half a second earlier is dropped too, and mShowGUIButton is then
-            // set by the lines below.
-            CancelInvoke();
+            // Cancels only the pending picture. A Screenshot already asked for is still taken,
+            // and its EnableGUI brings the first button set back.
+            CancelInvoke("stateh");
             stateimage.SetActive(false);
 
             // All five sources are stopped, whichever of them was playing.
@@ -407,8 +406,8 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             if (gotpos == true)
             {
                 // After a loss the first button set takes over from the second, so exactly one set
-                // is drawn while the model floats.
-                mShowGUIButton = true;
+                // is drawn while the model floats; while a Screenshot is pending it waits for it.
+                mShowGUIButton = !IsInvoking("Screenshot");
                 mShowGUIButton1 = false;
                 //Setting Object Position of the Pointcloud
                 Object.transform.position = Camera.main.ScreenToWorldPoint(new Vector3((Screen.width / 2), (Screen.height / 2), Camera.main.nearClipPlane + 20f));
@@ -480,9 +479,9 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
     private void Screenshot()
     {
         Screen_Shot_Count++;
-        // hh is the 12-hour clock with no AM/PM marker, and the name has one-second resolution. It
-        // includes the trackable name, for example ABCLearn_Goa_<yyyy-MM-dd-hh-mm-ss>.png.
-        Screen_Shot_File_Name = "ABCLearn_" + mTracker.TrackableName + "_" + System.DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss") + ".png";
+        // HH is the 24-hour clock, and the name has one-second resolution. It includes the
+        // trackable name, for example ABCLearn_Goa_<yyyy-MM-dd-HH-mm-ss>.png.
+        Screen_Shot_File_Name = "ABCLearn_" + mTracker.TrackableName + "_" + System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + ".png";
         // A bare file name is written under Application.persistentDataPath on mobile, and the
         // write finishes a frame or more later. OnGUI therefore polls for the file before moving
         // it.
@@ -619,12 +618,12 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             }
 
             //Used to manually Scale the Size of the Main Object
-            if (Input.GetKeyDown(KeyCode.KeypadPlus))
+            if (Input.GetKeyDown(KeyCode.KeypadPlus) && Event.current.type == EventType.Repaint)
             {
                 Object.transform.localScale += new Vector3(scaling, scaling, scaling);
             }
 
-            if (Input.GetKeyDown(KeyCode.KeypadMinus))
+            if (Input.GetKeyDown(KeyCode.KeypadMinus) && Event.current.type == EventType.Repaint)
             {
                 // A scaling step larger than the current size drives the scale to zero or
                 // negative, which mirrors the model.
@@ -730,12 +729,12 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             }
 
             //Used to manually Scale the Size of the Main Object
-            if (Input.GetKeyDown(KeyCode.KeypadPlus))
+            if (Input.GetKeyDown(KeyCode.KeypadPlus) && Event.current.type == EventType.Repaint)
             {
                 Object.transform.localScale += new Vector3(scaling, scaling, scaling);
             }
 
-            if (Input.GetKeyDown(KeyCode.KeypadMinus))
+            if (Input.GetKeyDown(KeyCode.KeypadMinus) && Event.current.type == EventType.Repaint)
             {
                 Object.transform.localScale += new Vector3(-scaling, -scaling, -scaling);
             }

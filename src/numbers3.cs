@@ -251,6 +251,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 			newStatus == TrackableBehaviour.Status.EXTENDED_TRACKED)
 		{
 			mShowGUIButton = true;
+			Swap.gameObject.SetActive(true);
 			OpenButton();
 			counter1();
 		}
@@ -443,8 +444,8 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 	void Screenshot()
 	{
 		Screen_Shot_Count++;
-		// Twelve-hour format without AM/PM, so captures twelve hours apart can get the same name.
-		Screen_Shot_File_Name = "ABCLearn_"  + mTracker.TrackableName +"_"+ DateTime.Now.ToString ( "yyyy-MM-dd-hh-mm-ss" ) + ".png";
+		// Twenty-four-hour format, so captures twelve hours apart get different names.
+		Screen_Shot_File_Name = "ABCLearn_"  + mTracker.TrackableName +"_"+ DateTime.Now.ToString ( "yyyy-MM-dd-HH-mm-ss" ) + ".png";
 		// The capture is written relative to the app's data folder and completes later, which is
 		// why OnGUI looks for the file on following frames.
 		Application.CaptureScreenshot(Screen_Shot_File_Name);
@@ -499,7 +500,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 				}
 			}
 
-            if (Input.GetKeyDown(KeyCode.Space) ||GUI.Button(new Rect(Screen.width - spellphowidth, Screen.height - spellphoheight * 3, spellphowidth, spellphoheight), Spell))
+            if ((Input.GetKeyDown(KeyCode.Space) && Event.current.type == EventType.Repaint) ||GUI.Button(new Rect(Screen.width - spellphowidth, Screen.height - spellphoheight * 3, spellphowidth, spellphoheight), Spell))
             {
                 spell1counter();
 				OpenButton();

@@ -1,7 +1,8 @@
 // Stand-in for Unity's player loop, for the host only. It holds the scene and a clock that frames
 // move on. Each frame: touches reach OnMouseDown, every active MonoBehaviour gets Start once and
-// then Update, due Invokes run, coroutines step, OnGUI draws, then the clock moves on. As on a
-// device, a frame waits for its time: the clock never runs ahead of the real time since NewScene.
+// then Update, due Invokes run, coroutines step, OnGUI draws (a Layout pass, then a Repaint pass),
+// then the clock moves on. As on a device, a frame waits for its time: the clock never runs ahead
+// of the real time since NewScene.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -120,9 +121,13 @@ namespace UnityEngine
                     routines.Remove(routine);
                 }
             }
-            foreach (MonoBehaviour behaviour in Active())
+            foreach (EventType pass in new[] { EventType.Layout, EventType.Repaint })
             {
-                Send(behaviour, "OnGUI");
+                Event.current = new Event { type = pass };
+                foreach (MonoBehaviour behaviour in Active())
+                {
+                    Send(behaviour, "OnGUI");
+                }
             }
             GUI.tap = null;
             frame++;

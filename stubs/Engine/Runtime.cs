@@ -1,6 +1,6 @@
-// Stand-in for UnityEngine's runtime services: Texture2D, KeyCode, Screen, Input, GUI, Debug,
-// AudioSource, Camera, Application, PlayerPrefs and SystemInfo. No renderer, speaker or phone is
-// here: sounds are printed, a screenshot is a blank PNG, and the device is this machine.
+// Stand-in for UnityEngine's runtime services: Texture2D, KeyCode, Screen, Input, Event, GUI,
+// Debug, AudioSource, Camera, Application, PlayerPrefs and SystemInfo. No renderer, speaker or
+// phone is here: sounds are printed, a screenshot is a blank PNG, and the device is this machine.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -67,6 +67,20 @@ namespace UnityEngine
             down = pressed;
             pressed = new HashSet<KeyCode>();
         }
+    }
+
+    // The GUI event that OnGUI is called for: each frame a Layout pass, then a Repaint pass.
+    public enum EventType
+    {
+        Repaint = 7,
+        Layout = 8,
+    }
+
+    public sealed class Event
+    {
+        public static Event current { get; internal set; }
+
+        public EventType type { get; internal set; }
     }
 
     // A tap names a picture: the first button drawn with it in the next OnGUI pass is pressed.
