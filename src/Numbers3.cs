@@ -211,8 +211,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 		{
 			mTracker.RegisterTrackableEventHandler(this);
 		}
-		// Must match the destination prefix built in OnGUI, otherwise moved snapshots land in a
-		// folder that was never created.
+		// OnGUI moves each snapshot into this folder.
 		folder = "/mnt/sdcard/DCIM/ABCLearn/";
 		// check if the directory exists
 		// If it doesn't create the directory.
@@ -222,7 +221,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 		}
 		// Restores the language picked last session; GetInt returns 0 when the key was never
 		// saved, selecting the first dropdown entry.
-		dropdownindex.gameObject.GetComponent<Dropdown>().value= PlayerPrefs.GetInt("selectedvalue");
+		dropdownindex.value= PlayerPrefs.GetInt("selectedvalue");
 
 	}
 
@@ -235,7 +234,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 		spellphoheight = Screen.height * .16f;
 		buttonwidth = Screen.width * .16f;
 		buttonheight = Screen.height * .16f;
-		dropdownvalue = dropdownindex.gameObject.GetComponent<Dropdown>().value;
+		dropdownvalue = dropdownindex.value;
 		// Written every frame, so the saved choice always equals the dropdown's current value.
 		PlayerPrefs.SetInt("selectedvalue",dropdownvalue);
 	}
@@ -251,7 +250,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 			newStatus == TrackableBehaviour.Status.EXTENDED_TRACKED)
 		{
 			mShowGUIButton = true;
-			Swap.gameObject.SetActive(true);
+			Swap.SetActive(true);
 			OpenButton();
 			counter1();
 		}
@@ -463,7 +462,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 	void EnableGUI()
 	{
 		mShowGUIButton = true;
-		Swap.gameObject.SetActive(true);
+		Swap.SetActive(true);
 	}
 
 	void OnGUI()
@@ -471,7 +470,6 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 
 		if (mShowGUIButton)
 		{
-			Color c = GUI.backgroundColor;
 			GUI.backgroundColor = Color.clear;
 			// The S key acts as a shortcut for the snapshot button.
 			if (Input.GetKeyDown(KeyCode.S) || GUI.Button(new Rect(Screen.width - buttonwidth, buttonheight + 10, buttonwidth, buttonheight), Snap))
@@ -482,14 +480,14 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 					Invoke("Screenshot", 0.5f);
 				}
 				mShowGUIButton = false;
-				Swap.gameObject.SetActive(false);
+				Swap.SetActive(false);
 
 			}
 
 			if (Shot_Taken)
 			{
 				string source_path = Path.Combine(Application.persistentDataPath,  Screen_Shot_File_Name );
-                string dest_path = "/mnt/sdcard/DCIM/ABCLearn/" + Screen_Shot_File_Name;
+                string dest_path = folder + Screen_Shot_File_Name;
                
                 // A move is only tried once the capture file exists; until then the check repeats
                 // on every GUI event.

@@ -250,8 +250,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             mTracker.RegisterTrackableEventHandler(this);
         }
 
-        // The same path is written out again in OnGUI as the move target, so both places must
-        // change together.
+        // OnGUI moves each snapshot into this folder.
         folder = "/mnt/sdcard/DCIM/ABCLearn/";
         // CreateDirectory would also succeed on an existing folder; the check only skips the call.
         if (!Directory.Exists(folder))
@@ -261,7 +260,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
 
 
         //Intializing the Dropdown value by player prefs
-        dropdownindex.GetComponent<Dropdown>().value = PlayerPrefs.GetInt("selectedvalue");
+        dropdownindex.value = PlayerPrefs.GetInt("selectedvalue");
 
 
         //Storing the initial transform values of the main object
@@ -278,9 +277,9 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
         // the restore loop applies those to every child.
         foreach (Transform child in Object.transform)
         {
-            childx = child.transform.localEulerAngles.x;
-            childy = child.transform.localEulerAngles.y;
-            childz = child.transform.localEulerAngles.z;
+            childx = child.localEulerAngles.x;
+            childy = child.localEulerAngles.y;
+            childz = child.localEulerAngles.z;
         }
     }
 
@@ -297,7 +296,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
         buttonheight = Screen.height * 0.16f;
 
         //storing dropdown value
-        dropdownvalue = dropdownindex.GetComponent<Dropdown>().value;
+        dropdownvalue = dropdownindex.value;
 
         //to keep the dropdown value common for all the invidual states
         PlayerPrefs.SetInt("selectedvalue", dropdownvalue);
@@ -317,7 +316,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             mShowGUIButton1 = true;
 
             //To Run the Animation of the Object
-            Object.transform.localScale = new Vector3(objectscale.x, objectscale.y, objectscale.z);
+            Object.transform.localScale = objectscale;
 
             //Start Image to be displayed after 2 seconds from the Start
             if (!IsInvoking("stateh"))
@@ -357,15 +356,15 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             counter1();
 
             //Running Animations of Main Object 
-            Object.transform.localScale = new Vector3(ObjectScale.x, ObjectScale.y, ObjectScale.z);
+            Object.transform.localScale = ObjectScale;
             // This sets the world eulerAngles, although the values were captured as
             // localEulerAngles; the two agree only while the parent has no rotation.
             Object.transform.eulerAngles = new Vector3(ObjectRotationX, ObjectRotationY, ObjectRotationZ);
-            Object.transform.localPosition = new Vector3(ObjectPosition.x, ObjectPosition.y, ObjectPosition.z);
+            Object.transform.localPosition = ObjectPosition;
             //Rotating Child
             foreach (Transform child in Object.transform)
             {
-                child.transform.eulerAngles = new Vector3(childx, childy, childz);
+                child.eulerAngles = new Vector3(childx, childy, childz);
             }
 
             //Turining Off the Other Tracked States and UTs so only current one will be at the screen
@@ -511,9 +510,8 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
     {
         if (mShowGUIButton)
         {
-            Color temp = GUI.backgroundColor;
-            // The backgroundColor saved in temp is never put back, so later GUI drawing in this
-            // pass also gets a clear background.
+            // The backgroundColor is never put back, so later GUI drawing in this pass also gets
+            // a clear background.
             GUI.backgroundColor = Color.clear;
             //Snapshot Button
 
@@ -537,7 +535,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
                 // Polled while either button set is visible. If neither is showing, the file stays
                 // in persistentDataPath until one returns.
                 string fileInCP = Path.Combine(Application.persistentDataPath, Screen_Shot_File_Name);
-                string fileToMove = @"/mnt/sdcard/DCIM/ABCLearn/" + Screen_Shot_File_Name;
+                string fileToMove = folder + Screen_Shot_File_Name;
                 if (File.Exists(fileInCP))
                 {
                     // The move only runs once the file exists, so an unfinished capture is retried
@@ -635,7 +633,6 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
         if (mShowGUIButton1)
         {
             //Turining of the Background color behind the button image to be transparent
-            Color temp = GUI.backgroundColor;
             GUI.backgroundColor = Color.clear;
             //Snapshot Button
 
@@ -654,7 +651,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             if (Shot_Taken)
             {
                 string fileInCP = Path.Combine(Application.persistentDataPath, Screen_Shot_File_Name);
-                string fileToMove = @"/mnt/sdcard/DCIM/ABCLearn/" + Screen_Shot_File_Name;
+                string fileToMove = folder + Screen_Shot_File_Name;
                 if (File.Exists(fileInCP))
                 {
                     // Shares Shot_Taken with set one, so whichever set draws first performs the
