@@ -252,7 +252,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
 			mShowGUIButton = true;
 			Swap.SetActive(true);
 			OpenButton();
-			counter1();
+			cardcounter();
 		}
 		else
 		{
@@ -662,7 +662,7 @@ public class Numbers3 : MonoBehaviour, ITrackableEventHandler
     /// Card names Ans2 to Ans11 map in order to counters 1 to 10; called on every found event, so
     /// losing and refinding the card counts again.
     /// </summary>
-    public void counter1()
+    public void cardcounter()
 	{
 
 		if (mTracker.TrackableName == "Ans2")

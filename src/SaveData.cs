@@ -228,7 +228,7 @@ public class SaveData : MonoBehaviour {
 	/// </summary>
 	void Start()
 	{
-		Save1();
+		SaveHeader();
 	}
 	void Update()
 	{
@@ -416,49 +416,49 @@ public class SaveData : MonoBehaviour {
 
 		//to save data in csv file
 	   //adding a data into the file
-	   StreamWriter sr = new StreamWriter(path, true);
+	   StreamWriter sw = new StreamWriter(path, true);
 
-		sr.WriteLine("D,Kerala," + Kerala_CardCount + "," + Kerala_Spell_Count + "," + Kerala_Spell2_Count);
-		sr.WriteLine("D,MadhyaPradesh," + MadhyaPradesh_CardCount + "," + MadhyaPradesh_Spell_Count + "," + MadhyaPradesh_Spell2_Count);
-		sr.WriteLine("D,AndhraPradesh," + AndhraPradesh_CardCount + "," + AndhraPradesh_Spell_Count + "," + AndhraPradesh_Spell2_Count);
-		sr.WriteLine("D,Assam," + Assam_CardCount + "," + Assam_Spell_Count + "," + Assam_Spell2_Count);
-		sr.WriteLine("D,Goa," + Goa_CardCount + "," + Goa_Spell_Count + "," + Goa_Spell2_Count);
-		sr.WriteLine("D,Bihar," + Bihar_CardCount + "," + Bihar_Spell_Count + "," + Bihar_Spell2_Count);
-		sr.WriteLine("D,Manipur," + Manipur_CardCount + "," + Manipur_Spell_Count + "," + Manipur_Spell2_Count);
-		sr.WriteLine("D,Haryana," + Haryana_CardCount + "," + Haryana_Spell_Count + "," + Haryana_Spell2_Count);
-		sr.WriteLine("D,Uttarakhand," + Uttarakhand_CardCount + "," + Uttarakhand_Spell_Count + "," + Uttarakhand_Spell2_Count);
+		sw.WriteLine("D,Kerala," + Kerala_CardCount + "," + Kerala_Spell_Count + "," + Kerala_Spell2_Count);
+		sw.WriteLine("D,MadhyaPradesh," + MadhyaPradesh_CardCount + "," + MadhyaPradesh_Spell_Count + "," + MadhyaPradesh_Spell2_Count);
+		sw.WriteLine("D,AndhraPradesh," + AndhraPradesh_CardCount + "," + AndhraPradesh_Spell_Count + "," + AndhraPradesh_Spell2_Count);
+		sw.WriteLine("D,Assam," + Assam_CardCount + "," + Assam_Spell_Count + "," + Assam_Spell2_Count);
+		sw.WriteLine("D,Goa," + Goa_CardCount + "," + Goa_Spell_Count + "," + Goa_Spell2_Count);
+		sw.WriteLine("D,Bihar," + Bihar_CardCount + "," + Bihar_Spell_Count + "," + Bihar_Spell2_Count);
+		sw.WriteLine("D,Manipur," + Manipur_CardCount + "," + Manipur_Spell_Count + "," + Manipur_Spell2_Count);
+		sw.WriteLine("D,Haryana," + Haryana_CardCount + "," + Haryana_Spell_Count + "," + Haryana_Spell2_Count);
+		sw.WriteLine("D,Uttarakhand," + Uttarakhand_CardCount + "," + Uttarakhand_Spell_Count + "," + Uttarakhand_Spell2_Count);
 		// This is the last row that uses the underscored field names for this group.
-		sr.WriteLine("D,Jharkhand," + Jharkhand_CardCount + "," + Jharkhand_Spell_Count + "," + Jharkhand_Spell2_Count);
-		sr.WriteLine("D,Meghalaya," + MeghalayaCardCount + "," + MeghalayaSpell_Count + "," + MeghalayaSpell2_Count);
-		sr.WriteLine("D,Maharashtra," + MaharashtraCardCount + "," + MaharashtraSpell_Count + "," + MaharashtraSpell2_Count);
-		sr.WriteLine("D,Chattisgarh," + ChattisgarhCardCount + "," + ChattisgarhSpell_Count + "," + ChattisgarhSpell2_Count);
-		sr.WriteLine("D,UttarPradesh," + UttarPradeshCardCount + "," + UttarPradeshSpell_Count + "," + UttarPradeshSpell2_Count);
-		sr.WriteLine("D,Gujarat," + GujaratCardCount + "," + GujaratSpell_Count + "," + GujaratSpell2_Count);
-		sr.WriteLine("D,Tripura," + TripuraCardCount + "," + TripuraSpell_Count + "," + TripuraSpell2_Count);
-		sr.WriteLine("D,ArunachalPradesh," + ArunachalPradeshCardCount + "," + ArunachalPradeshSpell_Count + "," + ArunachalPradeshSpell2_Count);
-		sr.WriteLine("D,Nagaland," + NagalandCardCount + "," + NagalandSpell_Count + "," + NagalandSpell2_Count);
-		sr.WriteLine("D,Punjab," + PunjabCardCount + "," + PunjabSpell_Count + "," + PunjabSpell2_Count);
-		sr.WriteLine("D,Sikkim," + SikkimCardCount + "," + SikkimSpell_Count + "," + SikkimSpell2_Count);
+		sw.WriteLine("D,Jharkhand," + Jharkhand_CardCount + "," + Jharkhand_Spell_Count + "," + Jharkhand_Spell2_Count);
+		sw.WriteLine("D,Meghalaya," + MeghalayaCardCount + "," + MeghalayaSpell_Count + "," + MeghalayaSpell2_Count);
+		sw.WriteLine("D,Maharashtra," + MaharashtraCardCount + "," + MaharashtraSpell_Count + "," + MaharashtraSpell2_Count);
+		sw.WriteLine("D,Chattisgarh," + ChattisgarhCardCount + "," + ChattisgarhSpell_Count + "," + ChattisgarhSpell2_Count);
+		sw.WriteLine("D,UttarPradesh," + UttarPradeshCardCount + "," + UttarPradeshSpell_Count + "," + UttarPradeshSpell2_Count);
+		sw.WriteLine("D,Gujarat," + GujaratCardCount + "," + GujaratSpell_Count + "," + GujaratSpell2_Count);
+		sw.WriteLine("D,Tripura," + TripuraCardCount + "," + TripuraSpell_Count + "," + TripuraSpell2_Count);
+		sw.WriteLine("D,ArunachalPradesh," + ArunachalPradeshCardCount + "," + ArunachalPradeshSpell_Count + "," + ArunachalPradeshSpell2_Count);
+		sw.WriteLine("D,Nagaland," + NagalandCardCount + "," + NagalandSpell_Count + "," + NagalandSpell2_Count);
+		sw.WriteLine("D,Punjab," + PunjabCardCount + "," + PunjabSpell_Count + "," + PunjabSpell2_Count);
+		sw.WriteLine("D,Sikkim," + SikkimCardCount + "," + SikkimSpell_Count + "," + SikkimSpell2_Count);
 	
-		sr.WriteLine("D,Odisha," + Odisha_CardCount + "," + Odisha_Spell_Count + "," + Odisha_Spell2_Count);
-		sr.WriteLine("D,Tamilnadu," + Tamilnadu_CardCount + "," + Tamilnadu_Spell_Count + "," + Tamilnadu_Spell2_Count);
-		sr.WriteLine("D,Westbengal," + Westbengal_CardCount + "," + Westbengal_Spell_Count + "," + Westbengal_Spell2_Count);
-		sr.WriteLine("D,Mizoram," + Mizoram_CardCount + "," + Mizoram_Spell_Count + "," + Mizoram_Spell2_Count);
-		sr.WriteLine("D,Telangana," + Telangana_CardCount + "," + Telangana_Spell_Count + "," + Telangana_Spell2_Count);
-		sr.WriteLine("D,JammuandKashmir," + JammuandKashmir_CardCount + "," + JammuandKashmir_Spell_Count + "," + JammuandKashmir_Spell2_Count);
-		sr.WriteLine("D,Rajasthan," + Rajasthan_CardCount + "," + Rajasthan_Spell_Count + "," + Rajasthan_Spell2_Count);
-		sr.WriteLine("D,HimachalPradesh," + HimachalPradesh_CardCount + "," + HimachalPradesh_Spell_Count + "," + HimachalPradesh_Spell2_Count);
-		sr.WriteLine("D,Karnataka," + Karnataka_CardCount + "," + Karnataka_Spell_Count + "," + Karnataka_Spell2_Count);
+		sw.WriteLine("D,Odisha," + Odisha_CardCount + "," + Odisha_Spell_Count + "," + Odisha_Spell2_Count);
+		sw.WriteLine("D,Tamilnadu," + Tamilnadu_CardCount + "," + Tamilnadu_Spell_Count + "," + Tamilnadu_Spell2_Count);
+		sw.WriteLine("D,Westbengal," + Westbengal_CardCount + "," + Westbengal_Spell_Count + "," + Westbengal_Spell2_Count);
+		sw.WriteLine("D,Mizoram," + Mizoram_CardCount + "," + Mizoram_Spell_Count + "," + Mizoram_Spell2_Count);
+		sw.WriteLine("D,Telangana," + Telangana_CardCount + "," + Telangana_Spell_Count + "," + Telangana_Spell2_Count);
+		sw.WriteLine("D,JammuandKashmir," + JammuandKashmir_CardCount + "," + JammuandKashmir_Spell_Count + "," + JammuandKashmir_Spell2_Count);
+		sw.WriteLine("D,Rajasthan," + Rajasthan_CardCount + "," + Rajasthan_Spell_Count + "," + Rajasthan_Spell2_Count);
+		sw.WriteLine("D,HimachalPradesh," + HimachalPradesh_CardCount + "," + HimachalPradesh_Spell_Count + "," + HimachalPradesh_Spell2_Count);
+		sw.WriteLine("D,Karnataka," + Karnataka_CardCount + "," + Karnataka_Spell_Count + "," + Karnataka_Spell2_Count);
 		// Region names are written without quoting, so no name may contain a comma or it would
 		// shift the columns.
-		sr.WriteLine("D,India," + India_CardCount + "," + India_Spell_Count + "," + India_Spell2_Count);
+		sw.WriteLine("D,India," + India_CardCount + "," + India_Spell_Count + "," + India_Spell2_Count);
         
 
 		// adding a text as a footer
-		sr.WriteLine("F,ABCStates Date:" + date + ",SaveTime:" + savetime);
+		sw.WriteLine("F,ABCStates Date:" + date + ",SaveTime:" + savetime);
 		// Closing flushes the data to disk before the upload reads the file. If this is skipped,
 		// the uploaded bytes can miss the last rows.
-		sr.Close();
+		sw.Close();
 
 		Debug.Log("Saved Successfully");
 
@@ -517,15 +517,15 @@ public class SaveData : MonoBehaviour {
 // call method upload() to save csv file in servere
 	public void UploadFile()
 	{
-		// Passes the fields as they stand now. The path must already have been set, by Save1 or
-		// Save, or the file read fails.
+		// Passes the fields as they stand now. The path must already have been set, by SaveHeader
+		// or Save, or the file read fails.
 		StartCoroutine(UploadFile(path, uploadurl));
 
 		Debug.Log("path " + path);
 	}
 
-	// when IPAD start this game then it automatically called Save1() method.
-	public void Save1()
+	// when IPAD start this game then it automatically called SaveHeader() method.
+	public void SaveHeader()
 	{
 		date = System.DateTime.Now.ToString("yy-MM-dd");
 		savetime = System.DateTime.Now.ToString("T");
@@ -536,12 +536,12 @@ public class SaveData : MonoBehaviour {
 
 		path = Application.persistentDataPath + "/" + deviceid + ".csv";
 
-		StreamWriter sr = new StreamWriter(path, true);
+		StreamWriter sw = new StreamWriter(path, true);
 		// Values are joined with ":" inside comma-separated fields. A device model or OS string
 		// that contains a comma would split into extra columns.
-		sr.WriteLine("H,ABCStates Date:" + date + ",StartTime:" + savetime + ",Device ID:" +deviceid + ",Device Model:" +device_model +",Device OS:"+device_OS);
-		sr.WriteLine("H,Card Name ,Card Count,Spell Count,Capital Count");
-		sr.Close();
+		sw.WriteLine("H,ABCStates Date:" + date + ",StartTime:" + savetime + ",Device ID:" +deviceid + ",Device Model:" +device_model +",Device OS:"+device_OS);
+		sw.WriteLine("H,Card Name ,Card Count,Spell Count,Capital Count");
+		sw.Close();
 
 		Debug.Log("File Created Successfully");
 	}

@@ -353,7 +353,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             canvas.transform.Find("MSG").gameObject.SetActive(false);
             // Counted on every found event, so a card that flickers in and out of tracking is
             // counted once per reacquisition.
-            counter1();
+            cardcounter();
 
             //Running Animations of Main Object 
             Object.transform.localScale = ObjectScale;
@@ -368,12 +368,12 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             }
 
             //Turining Off the Other Tracked States and UTs so only current one will be at the screen
-            foreach (GameObject vbt in Statesscript)
+            foreach (GameObject stateCard in Statesscript)
             {
                 //loop through them
-                var objects = vbt.GetComponent<Statesscript1>();
-                objects.mShowGUIButton = false;
-                objects.Object.SetActive(false);
+                var stateScript = stateCard.GetComponent<Statesscript1>();
+                stateScript.mShowGUIButton = false;
+                stateScript.Object.SetActive(false);
             }
 
             // Marks that this card has been seen at least once, so a later loss keeps the model
@@ -534,13 +534,13 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             {
                 // Polled while either button set is visible. If neither is showing, the file stays
                 // in persistentDataPath until one returns.
-                string fileInCP = Path.Combine(Application.persistentDataPath, Screen_Shot_File_Name);
-                string fileToMove = folder + Screen_Shot_File_Name;
-                if (File.Exists(fileInCP))
+                string source_path = Path.Combine(Application.persistentDataPath, Screen_Shot_File_Name);
+                string dest_path = folder + Screen_Shot_File_Name;
+                if (File.Exists(source_path))
                 {
                     // The move only runs once the file exists, so an unfinished capture is retried
                     // on the next pass instead of failing.
-                    File.Move(fileInCP, fileToMove);
+                    File.Move(source_path, dest_path);
                     Shot_Taken = false;
                 }
             }
@@ -650,13 +650,13 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
             //checking if the screenshot was took or not
             if (Shot_Taken)
             {
-                string fileInCP = Path.Combine(Application.persistentDataPath, Screen_Shot_File_Name);
-                string fileToMove = folder + Screen_Shot_File_Name;
-                if (File.Exists(fileInCP))
+                string source_path = Path.Combine(Application.persistentDataPath, Screen_Shot_File_Name);
+                string dest_path = folder + Screen_Shot_File_Name;
+                if (File.Exists(source_path))
                 {
                     // Shares Shot_Taken with set one, so whichever set draws first performs the
                     // move.
-                    File.Move(fileInCP, fileToMove);
+                    File.Move(source_path, dest_path);
                     Shot_Taken = false;
                 }
             }
@@ -1113,7 +1113,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
     }
 
     //Counter to be incremented for the Capital counts
-    public void vitaminscounter()
+    public void capitalcounter()
     {
         if (mTracker.TrackableName == "Kerala")
         {
@@ -1298,7 +1298,7 @@ public class Statesscript1 : MonoBehaviour, ITrackableEventHandler
     }
 
     //Counter to be incremented when the main Objcet is Tracked
-    public void counter1()
+    public void cardcounter()
     {
         if (mTracker.TrackableName == "Kerala")
         {
